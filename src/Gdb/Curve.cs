@@ -1,0 +1,24 @@
+namespace Welnevel.Sde.Model.Gdb
+{
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Path))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Ring))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Polycurve))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Polyline))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PolylineB))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PolylineN))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Polygon))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PolygonB))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PolygonN))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Segment))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BezierCurve))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CircularArc))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EllipticArc))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Line))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.esri.com/schemas/ArcGIS/10.3")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public abstract class Curve : Geometry {
+    }
+}
