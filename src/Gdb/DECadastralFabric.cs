@@ -78,7 +78,8 @@ namespace Welnevel.Sde.Model.Gdb
 
         private PropertySet propsCatalogDatasetField;
 
-        [System.Xml.Serialization.XmlElementAttribute("ConfigurationKeyword", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        // The element itself is read and written by the inherited DEDataset.ConfigurationKeyword.
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string ConfigurationKeyword1
         {
             get

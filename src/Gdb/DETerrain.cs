@@ -135,7 +135,8 @@ namespace Welnevel.Sde.Model.Gdb
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("ConfigurationKeyword", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        // The element itself is read and written by the inherited DEDataset.ConfigurationKeyword.
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string ConfigurationKeyword1
         {
             get

@@ -513,4 +513,184 @@ namespace Welnevel.Sde.Model.Gdb {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DERelationshipClass))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DEFeatureClass))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DEFeatureClassInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DERasterCatalog))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DERasterBand))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.esri.com/schemas/ArcGIS/10.3")]
+    public class DETable : DEDataset {
+        
+        private bool hasOIDField;
+        
+        private string oIDFieldNameField;
+        
+        private Fields fieldsField;
+        
+        private string aliasNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool HasOID {
+            get {
+                return this.hasOIDField;
+            }
+            set {
+                this.hasOIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string OIDFieldName {
+            get {
+                return this.oIDFieldNameField;
+            }
+            set {
+                this.oIDFieldNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Fields Fields {
+            get {
+                return this.fieldsField;
+            }
+            set {
+                this.fieldsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AliasName {
+            get {
+                return this.aliasNameField;
+            }
+            set {
+                this.aliasNameField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.esri.com/schemas/ArcGIS/10.3")]
+    public class DEFeatureClassInfo : DEFeatureClass {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.esri.com/schemas/ArcGIS/10.3")]
+    public class DERelationshipClass : DETable {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.esri.com/schemas/ArcGIS/10.3")]
+    public class ArrayOfGPFieldInfoEx {
+        
+        private GPFieldInfoEx[] gPFieldInfoExField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GPFieldInfoEx", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public GPFieldInfoEx[] GPFieldInfoEx {
+            get {
+                return this.gPFieldInfoExField;
+            }
+            set {
+                this.gPFieldInfoExField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.esri.com/schemas/ArcGIS/10.3")]
+    public class GPFieldInfoEx {
+        
+        private string nameField;
+        
+        private string aliasNameField;
+        
+        private esriFieldType fieldTypeField;
+        
+        private bool isNullableField;
+        
+        private string domainNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AliasName {
+            get {
+                return this.aliasNameField;
+            }
+            set {
+                this.aliasNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public esriFieldType FieldType {
+            get {
+                return this.fieldTypeField;
+            }
+            set {
+                this.fieldTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool IsNullable {
+            get {
+                return this.isNullableField;
+            }
+            set {
+                this.isNullableField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DomainName {
+            get {
+                return this.domainNameField;
+            }
+            set {
+                this.domainNameField = value;
+            }
+        }
+    }
 }

@@ -1,0 +1,7 @@
+namespace Welnevel.Sde.Model.Enums
+{
+    public enum GdbItemRelationshipTypeEnum
+    {
+        DEDatasetHasParentDataset,
+    }
+}

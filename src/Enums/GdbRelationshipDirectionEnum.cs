@@ -1,0 +1,9 @@
+namespace Welnevel.Sde.Model.Enums
+{
+    public enum GdbRelationshipDirectionEnum
+    {
+        AnyDirection,
+        Forward,
+        Destination,
+    }
+}
