@@ -46,6 +46,15 @@ namespace Welnevel.Sde.Model.BLOs
         public IList<DEFeatureClass> GetFeatureClasses()
         {
             var gdbItem = _gdb.GetItems("Feature Class");
+            return ConvertFeatureClassItems(gdbItem);
+        }
+
+        /// <summary>
+        /// Feature class items hold either DEFeatureClassInfo or DEFeatureClass definitions, and the
+        /// serializer only reads the root element of the type it is asked for.
+        /// </summary>
+        private IList<DEFeatureClass> ConvertFeatureClassItems(IList<GdbItem> gdbItem)
+        {
             var firstItem = gdbItem.FirstOrDefault();
             // With no feature class items, an empty list is returned without touching any
             // definition.
@@ -77,7 +86,7 @@ namespace Welnevel.Sde.Model.BLOs
         public IList<DEFeatureClass> GetFeatureClassesInFeatureDataset(string featureDatasetUuid)
         {
             var gdbItem = _gdb.GetRelatedItems(featureDatasetUuid, GdbItemRelationshipTypeEnum.DEDatasetHasParentDataset, GdbRelationshipDirectionEnum.Destination);
-            return ConvertItemDefinitionToObjectList<DEFeatureClass>(gdbItem);
+            return ConvertFeatureClassItems(gdbItem);
         }
 
         public DEWorkspace GetWorkspace()
