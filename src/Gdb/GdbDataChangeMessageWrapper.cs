@@ -59,8 +59,26 @@ namespace Welnevel.Sde.Model.Gdb
             }
         }
 
+        /// <summary>
+        /// Keeps deleted records as marked updates: in each changed record set with deleted records,
+        /// those records are copied into the Update record set, the given field values are set on the
+        /// copies, and the Delete record set is emptied.
+        /// </summary>
         public void ApplySoftDelete(Dictionary<string, object> fieldValues)
         {
+            foreach (var changedRecordSet in _updateGram.UpdateGramData.SelectMany(x => x.ChangedRecordSets))
+            {
+                var deleteRecordSet = changedRecordSet.Delete;
+                if (deleteRecordSet.Records.Length == 0)
+                {
+                    continue;
+                }
+                var deletedIds = GetFieldValues(deleteRecordSet, RecordIdentifierFieldName).Keys.ToArray();
+                var updateRecordSet = changedRecordSet.Update;
+                CopyRecords(deleteRecordSet, ref updateRecordSet, deletedIds);
+                ApplyFieldValues(updateRecordSet, fieldValues, deletedIds);
+                deleteRecordSet.Records = new Record[0];
+            }
         }
 
         /// <summary>
