@@ -54,7 +54,8 @@ namespace Welnevel.Sde.StandIn
                             Login(payload, reply);
                             break;
                         case SqlBatchPacket:
-                            Execute(Utf16(payload, SkipAllHeaders(payload), payload.Length - SkipAllHeaders(payload)), new List<NpgsqlParameter>(), reply);
+                            int start = SkipAllHeaders(payload);
+                            Execute(Utf16(payload, start, payload.Length - start), new List<NpgsqlParameter>(), reply);
                             break;
                         case RpcPacket:
                             ExecuteRpc(payload, reply);
