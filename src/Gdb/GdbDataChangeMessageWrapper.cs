@@ -75,7 +75,7 @@ namespace Welnevel.Sde.Model.Gdb
                 }
                 var deletedIds = GetFieldValues(deleteRecordSet, RecordIdentifierFieldName).Keys.ToArray();
                 var updateRecordSet = changedRecordSet.Update;
-                CopyRecords(deleteRecordSet, ref updateRecordSet, deletedIds);
+                CopyRecords(deleteRecordSet, ref updateRecordSet);
                 ApplyFieldValues(updateRecordSet, fieldValues, deletedIds);
                 deleteRecordSet.Records = new Record[0];
             }
