@@ -111,6 +111,14 @@ namespace Welnevel.Sde.Model.Tests
             Assert.Equal(Flatten(expected), Flatten(saved));
             Assert.Equal((string)expected.Descendants("Record").First().Attribute(Xsi + "type"), (string)saved.Descendants("Record").First().Attribute(Xsi + "type"));
             Assert.Equal(new[] { 23, 24 }, new GdbDataChangeMessageWrapper(fileName).GetDeletedIds(Hydrants));
+
+            // A blank file name saves over the file that the message was loaded from.
+            var source = System.IO.Path.Combine(folder, "source.xml");
+            File.Copy(Sample, source);
+            var loaded = new GdbDataChangeMessageWrapper(source);
+            loaded.ApplyFieldValues(loaded.GetUpdateRecordSet(Hydrants), new Dictionary<string, object> { { "SHAPE", new PointN { X = 1.5, Y = 2.5 } } });
+            Assert.True(loaded.Save(" "));
+            Assert.Equal(Flatten(saved), Flatten(XDocument.Load(source)));
         }
 
         /// <summary>

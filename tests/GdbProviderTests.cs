@@ -35,9 +35,7 @@ namespace Welnevel.Sde.Model.Tests
         [InlineData(SdeDatabasePlatformEnum.Oracle)]
         public void WrongPasswordThrowsSqlException(SdeDatabasePlatformEnum platform)
         {
-            var blo = GdbBLOFactory.GetBLO(platform, StandIn.Server, "sde", "sde", "wrong");
-
-            Assert.Throws<SqlException>(() => blo.GdbProvider.GetItems("Workspace"));
+            Assert.Throws<SqlException>(() => GdbBLOFactory.GetBLO(platform, StandIn.Server, "sde", "sde", "wrong"));
         }
 
         [Theory]

@@ -137,8 +137,8 @@ namespace Welnevel.Sde.Model.DAL
 
         public string GetSdeSchemaOwner()
         {
-            // Falls back to "sde" whenever dbo.gdb_items cannot be queried, for any reason
-            // including a failed connection.
+            // Falls back to "sde" when dbo.gdb_items does not exist (error 208, invalid object
+            // name); any other error, such as a failed connection, is thrown.
             string tempSchemaOwner = "sde";
             using (SqlConnection conn = new SqlConnection(_sdeConnectionString))
             {
@@ -155,7 +155,7 @@ namespace Welnevel.Sde.Model.DAL
                         cmd.ExecuteNonQuery();
                         tempSchemaOwner = "dbo";
                     }
-                    catch (Exception)
+                    catch (SqlException e) when (e.Number == 208)
                     {
                         //do nothing
                     }

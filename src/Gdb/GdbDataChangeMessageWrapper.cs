@@ -351,14 +351,13 @@ namespace Welnevel.Sde.Model.Gdb
 
         /// <summary>
         /// The serializer output goes to "&lt;name&gt;_welnevel.xml" beside fileName, then a
-        /// post-processed copy is written to fileName itself. With a blank fileName both paths
-        /// would be the source file, and opening fileName for writing would fail.
+        /// post-processed copy is written to fileName itself. A blank fileName saves over the file
+        /// that the message was loaded from.
         /// </summary>
         public bool Save(string fileName)
         {
-            string newFileName = string.IsNullOrWhiteSpace(fileName) ?
-                _fileName :
-                System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fileName) ?? string.Empty, System.IO.Path.GetFileNameWithoutExtension(fileName) + "_welnevel.xml");
+            fileName = string.IsNullOrWhiteSpace(fileName) ? _fileName : fileName;
+            string newFileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fileName) ?? string.Empty, System.IO.Path.GetFileNameWithoutExtension(fileName) + "_welnevel.xml");
             // Any earlier intermediate file is removed so the serializer starts with an empty
             // file.
             if (File.Exists(newFileName))

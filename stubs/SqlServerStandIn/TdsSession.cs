@@ -219,7 +219,8 @@ namespace Welnevel.Sde.StandIn
             }
             catch (PostgresException e)
             {
-                reply.Error(50000, 16, e.MessageText);
+                // A missing table is SQL Server's error 208, invalid object name.
+                reply.Error(e.SqlState == PostgresErrorCodes.UndefinedTable ? 208 : 50000, 16, e.MessageText);
                 reply.Done(DoneError, 0, 0);
             }
         }
