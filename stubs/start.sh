@@ -17,7 +17,13 @@ if ! command -v pg_ctlcluster >/dev/null 2>&1; then
 fi
 version=$(ls /usr/lib/postgresql | sort -V | tail -n 1)
 pg_lsclusters -h | grep -q "^$version main" || pg_createcluster -p "$PGPORT" "$version" main >/dev/null
-pg_ctlcluster "$version" main start >/dev/null 2>&1 || true
+if pg_lsclusters -h | awk -v v="$version" '$1 == v && $2 == "main" { print $4 }' | grep -q '^down'; then
+    # A server that was not shut down (a machine image taken while it ran) leaves lock files behind whose
+    # process id may now belong to another process; the new server would then refuse to start.
+    rm -f "/var/run/postgresql/.s.PGSQL.$PGPORT" "/var/run/postgresql/.s.PGSQL.$PGPORT.lock" \
+        "/var/lib/postgresql/$version/main/postmaster.pid"
+    pg_ctlcluster "$version" main start
+fi
 for _ in $(seq 60); do pg_isready -q -h "$PGHOST" -p "$PGPORT" && break; sleep 1; done
 
 runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 -h /var/run/postgresql -p "$PGPORT" <<'SQL'
